@@ -569,6 +569,10 @@ namespace Get_the_key_code
             {
                 keyrealname__keyconfig = "ESC";
             }
+            else
+            {
+                keyrealname__keyconfig = "";
+            }
             Label2.Text = keyrealname__keyconfig;
             return result;
         }

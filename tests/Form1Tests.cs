@@ -35,18 +35,10 @@ namespace Get_the_key_code.Tests
                 form.Press(Keys.Left);
                 Assert.Equal("37", TextOf(form, "Label1"));
                 Assert.Equal("Cursor Pfeil Links", TextOf(form, "Label2"));
-            }
-        }
-
-        [Fact]
-        public void DoRenameNamesListedCodesAndKeepsTheLastNameForOthers()
-        {
-            using (var form = new Form1())
-            {
-                Assert.Null(form.do_rename("27"));
-                Assert.Equal("ESC", TextOf(form, "Label2"));
-                form.do_rename("999");
-                Assert.Equal("ESC", TextOf(form, "Label2"));
+                // A key that do_rename does not list shows no name, not the last one.
+                form.Press(Keys.OemPeriod);
+                Assert.Equal("190", TextOf(form, "Label1"));
+                Assert.Equal("", TextOf(form, "Label2"));
             }
         }
     }
