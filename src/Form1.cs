@@ -17,7 +17,7 @@ namespace Get_the_key_code
         private Label _Label1;
         [AccessedThroughProperty("Label2")]
         private Label _Label2;
-        private string keyrealname__keyconfig;
+        private string keyrealname;
         private IContainer components;
 
         // Form remplaces Dispose to clean up the component list.
@@ -211,369 +211,369 @@ namespace Get_the_key_code
             object result = default;
             if (Operators.CompareString(code, Conversions.ToString((int)Keys.F1), false) == 0)
             {
-                keyrealname__keyconfig = "F1";
+                keyrealname = "F1";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.F2), false) == 0)
             {
-                keyrealname__keyconfig = "F2";
+                keyrealname = "F2";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.F3), false) == 0)
             {
-                keyrealname__keyconfig = "F3";
+                keyrealname = "F3";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.F4), false) == 0)
             {
-                keyrealname__keyconfig = "F4";
+                keyrealname = "F4";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.F5), false) == 0)
             {
-                keyrealname__keyconfig = "F5";
+                keyrealname = "F5";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.F6), false) == 0)
             {
-                keyrealname__keyconfig = "F6";
+                keyrealname = "F6";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.F7), false) == 0)
             {
-                keyrealname__keyconfig = "F7";
+                keyrealname = "F7";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.F8), false) == 0)
             {
-                keyrealname__keyconfig = "F8";
+                keyrealname = "F8";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.F9), false) == 0)
             {
-                keyrealname__keyconfig = "F9";
+                keyrealname = "F9";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.F10), false) == 0)
             {
-                keyrealname__keyconfig = "F10";
+                keyrealname = "F10";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.F11), false) == 0)
             {
-                keyrealname__keyconfig = "F11";
+                keyrealname = "F11";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.F12), false) == 0)
             {
-                keyrealname__keyconfig = "F12";
+                keyrealname = "F12";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.NumPad0), false) == 0)
             {
-                keyrealname__keyconfig = "Numpad_0";
+                keyrealname = "Numpad_0";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.NumPad1), false) == 0)
             {
-                keyrealname__keyconfig = "Numpad_1";
+                keyrealname = "Numpad_1";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.NumPad2), false) == 0)
             {
-                keyrealname__keyconfig = "Numpad_2";
+                keyrealname = "Numpad_2";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.NumPad3), false) == 0)
             {
-                keyrealname__keyconfig = "Numpad_3";
+                keyrealname = "Numpad_3";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.NumPad4), false) == 0)
             {
-                keyrealname__keyconfig = "Numpad_4";
+                keyrealname = "Numpad_4";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.NumPad5), false) == 0)
             {
-                keyrealname__keyconfig = "Numpad_5";
+                keyrealname = "Numpad_5";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.NumPad6), false) == 0)
             {
-                keyrealname__keyconfig = "Numpad_6";
+                keyrealname = "Numpad_6";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.NumPad7), false) == 0)
             {
-                keyrealname__keyconfig = "Numpad_7";
+                keyrealname = "Numpad_7";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.NumPad8), false) == 0)
             {
-                keyrealname__keyconfig = "Numpad_8";
+                keyrealname = "Numpad_8";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.NumPad9), false) == 0)
             {
-                keyrealname__keyconfig = "Numpad_9";
+                keyrealname = "Numpad_9";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.Decimal), false) == 0)
             {
-                keyrealname__keyconfig = "Numpad_,";
+                keyrealname = "Numpad_,";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.Enter), false) == 0)
             {
-                keyrealname__keyconfig = "Numpad_Enter & Eingabe Taste";
+                keyrealname = "Numpad_Enter & Eingabe Taste";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.Add), false) == 0)
             {
-                keyrealname__keyconfig = "Numpad_+";
+                keyrealname = "Numpad_+";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.Subtract), false) == 0)
             {
-                keyrealname__keyconfig = "Numpad_-";
+                keyrealname = "Numpad_-";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.Multiply), false) == 0)
             {
-                keyrealname__keyconfig = "Numpad_*";
+                keyrealname = "Numpad_*";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.Divide), false) == 0)
             {
-                keyrealname__keyconfig = "Numpad_/";
+                keyrealname = "Numpad_/";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.NumLock), false) == 0)
             {
-                keyrealname__keyconfig = "Numpad_Num";
+                keyrealname = "Numpad_Num";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.Left), false) == 0)
             {
-                keyrealname__keyconfig = "Cursor Pfeil Links";
+                keyrealname = "Cursor Pfeil Links";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.Up), false) == 0)
             {
-                keyrealname__keyconfig = "Cursor Pfeil Hoch";
+                keyrealname = "Cursor Pfeil Hoch";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.Right), false) == 0)
             {
-                keyrealname__keyconfig = "Cursor Pfeil Rechts";
+                keyrealname = "Cursor Pfeil Rechts";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.Down), false) == 0)
             {
-                keyrealname__keyconfig = "Cursor Pfeil Runter";
+                keyrealname = "Cursor Pfeil Runter";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.A), false) == 0)
             {
-                keyrealname__keyconfig = "A";
+                keyrealname = "A";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.B), false) == 0)
             {
-                keyrealname__keyconfig = "B";
+                keyrealname = "B";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.C), false) == 0)
             {
-                keyrealname__keyconfig = "C";
+                keyrealname = "C";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.D), false) == 0)
             {
-                keyrealname__keyconfig = "D";
+                keyrealname = "D";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.E), false) == 0)
             {
-                keyrealname__keyconfig = "E";
+                keyrealname = "E";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.F), false) == 0)
             {
-                keyrealname__keyconfig = "F";
+                keyrealname = "F";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.G), false) == 0)
             {
-                keyrealname__keyconfig = "G";
+                keyrealname = "G";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.H), false) == 0)
             {
-                keyrealname__keyconfig = "H";
+                keyrealname = "H";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.I), false) == 0)
             {
-                keyrealname__keyconfig = "I";
+                keyrealname = "I";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.J), false) == 0)
             {
-                keyrealname__keyconfig = "J";
+                keyrealname = "J";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.K), false) == 0)
             {
-                keyrealname__keyconfig = "K";
+                keyrealname = "K";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.L), false) == 0)
             {
-                keyrealname__keyconfig = "L";
+                keyrealname = "L";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.M), false) == 0)
             {
-                keyrealname__keyconfig = "M";
+                keyrealname = "M";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.N), false) == 0)
             {
-                keyrealname__keyconfig = "N";
+                keyrealname = "N";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.O), false) == 0)
             {
-                keyrealname__keyconfig = "O";
+                keyrealname = "O";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.P), false) == 0)
             {
-                keyrealname__keyconfig = "P";
+                keyrealname = "P";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.Q), false) == 0)
             {
-                keyrealname__keyconfig = "Q";
+                keyrealname = "Q";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.R), false) == 0)
             {
-                keyrealname__keyconfig = "R";
+                keyrealname = "R";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.S), false) == 0)
             {
-                keyrealname__keyconfig = "S";
+                keyrealname = "S";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.T), false) == 0)
             {
-                keyrealname__keyconfig = "T";
+                keyrealname = "T";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.U), false) == 0)
             {
-                keyrealname__keyconfig = "U";
+                keyrealname = "U";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.V), false) == 0)
             {
-                keyrealname__keyconfig = "V";
+                keyrealname = "V";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.W), false) == 0)
             {
-                keyrealname__keyconfig = "W";
+                keyrealname = "W";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.X), false) == 0)
             {
-                keyrealname__keyconfig = "X";
+                keyrealname = "X";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.Y), false) == 0)
             {
-                keyrealname__keyconfig = "Y";
+                keyrealname = "Y";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.Z), false) == 0)
             {
-                keyrealname__keyconfig = "Z";
+                keyrealname = "Z";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.Oem5), false) == 0)
             {
-                keyrealname__keyconfig = "^";
+                keyrealname = "^";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.D1), false) == 0)
             {
-                keyrealname__keyconfig = "1";
+                keyrealname = "1";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.D2), false) == 0)
             {
-                keyrealname__keyconfig = "2";
+                keyrealname = "2";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.D3), false) == 0)
             {
-                keyrealname__keyconfig = "3";
+                keyrealname = "3";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.D4), false) == 0)
             {
-                keyrealname__keyconfig = "4";
+                keyrealname = "4";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.D5), false) == 0)
             {
-                keyrealname__keyconfig = "5";
+                keyrealname = "5";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.D6), false) == 0)
             {
-                keyrealname__keyconfig = "6";
+                keyrealname = "6";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.D7), false) == 0)
             {
-                keyrealname__keyconfig = "7";
+                keyrealname = "7";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.D8), false) == 0)
             {
-                keyrealname__keyconfig = "8";
+                keyrealname = "8";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.D9), false) == 0)
             {
-                keyrealname__keyconfig = "9";
+                keyrealname = "9";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.D0), false) == 0)
             {
-                keyrealname__keyconfig = "0";
+                keyrealname = "0";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.OemOpenBrackets), false) == 0)
             {
-                keyrealname__keyconfig = "ß";
+                keyrealname = "ß";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.OemCloseBrackets), false) == 0)
             {
-                keyrealname__keyconfig = "´";
+                keyrealname = "´";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.Tab), false) == 0)
             {
-                keyrealname__keyconfig = "Tabulator Taste(TAB)";
+                keyrealname = "Tabulator Taste(TAB)";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.CapsLock), false) == 0)
             {
-                keyrealname__keyconfig = "Shift Lock";
+                keyrealname = "Shift Lock";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.ShiftKey), false) == 0)
             {
-                keyrealname__keyconfig = "Shift";
+                keyrealname = "Shift";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.ControlKey), false) == 0)
             {
-                keyrealname__keyconfig = "STRG";
+                keyrealname = "STRG";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.LWin), false) == 0)
             {
-                keyrealname__keyconfig = "Windows Taste(links)";
+                keyrealname = "Windows Taste(links)";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.RWin), false) == 0)
             {
-                keyrealname__keyconfig = "Windows Taste (Rechts)";
+                keyrealname = "Windows Taste (Rechts)";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.Menu), false) == 0)
             {
-                keyrealname__keyconfig = "ALT & ALT Gr";
+                keyrealname = "ALT & ALT Gr";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.Back), false) == 0)
             {
-                keyrealname__keyconfig = "Löschen";
+                keyrealname = "Löschen";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.Space), false) == 0)
             {
-                keyrealname__keyconfig = " Leer";
+                keyrealname = " Leer";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.Delete), false) == 0)
             {
-                keyrealname__keyconfig = "Entf";
+                keyrealname = "Entf";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.End), false) == 0)
             {
-                keyrealname__keyconfig = "Ende";
+                keyrealname = "Ende";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.PageDown), false) == 0)
             {
-                keyrealname__keyconfig = "Bild Ab";
+                keyrealname = "Bild Ab";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.PageUp), false) == 0)
             {
-                keyrealname__keyconfig = "Bild Auf";
+                keyrealname = "Bild Auf";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.Home), false) == 0)
             {
-                keyrealname__keyconfig = "POS1";
+                keyrealname = "POS1";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.Insert), false) == 0)
             {
-                keyrealname__keyconfig = "Einfg";
+                keyrealname = "Einfg";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.Pause), false) == 0)
             {
-                keyrealname__keyconfig = "Pause/Untbr";
+                keyrealname = "Pause/Untbr";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.Scroll), false) == 0)
             {
-                keyrealname__keyconfig = "Rollen";
+                keyrealname = "Rollen";
             }
             else if (Operators.CompareString(code, Conversions.ToString((int)Keys.Escape), false) == 0)
             {
-                keyrealname__keyconfig = "ESC";
+                keyrealname = "ESC";
             }
             else
             {
-                keyrealname__keyconfig = "";
+                keyrealname = "";
             }
-            Label2.Text = keyrealname__keyconfig;
+            Label2.Text = keyrealname;
             return result;
         }
 
