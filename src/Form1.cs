@@ -20,7 +20,7 @@ namespace Get_the_key_code
         private string keyrealname;
         private IContainer components;
 
-        // Form remplaces Dispose to clean up the component list.
+        // Form overrides Dispose to clean up the component list.
         [System.Diagnostics.DebuggerNonUserCode()]
         protected override void Dispose(bool disposing)
         {
@@ -194,7 +194,7 @@ namespace Get_the_key_code
         }
 
 
-        #region Form remplaces
+        #region Form events
 
         private void Form1_KeyDown(object sender, KeyEventArgs e)
         {
@@ -204,7 +204,7 @@ namespace Get_the_key_code
 
         #endregion
 
-        #region my funzions
+        #region my functions
 
         public object do_rename(string code)
         {
