@@ -208,7 +208,6 @@ namespace Get_the_key_code
 
         public object do_rename(string code)
         {
-            object result = default;
             if (Operators.CompareString(code, Conversions.ToString((int)Keys.F1), false) == 0)
             {
                 keyrealname = "F1";
@@ -574,7 +573,7 @@ namespace Get_the_key_code
                 keyrealname = "";
             }
             Label2.Text = keyrealname;
-            return result;
+            return null;
         }
 
         #endregion
